@@ -108,10 +108,8 @@ namespace UniType
 			}
 		}
 
-		private void niTypingUtitlty_Click(object sender, EventArgs e)
+		private void niTypingUtitlty_Click(object sender, MouseEventArgs e)
 		{
-			// The direct cast relies on the tray icon raising Click with MouseEventArgs; any other
-			// EventArgs type would throw InvalidCastException here.
 			MouseEventArgs mouseEventArgs = (MouseEventArgs)e;
 			// Only a left click toggles the window between minimized and normal; other buttons do
 			// nothing here.
@@ -297,10 +295,11 @@ namespace UniType
 			this.niTypingUtitlty.BalloonTipIcon = ToolTipIcon.Info;
 			this.niTypingUtitlty.BalloonTipText = "Contoso Institute: Punjabi Unicode Typing";
 			this.niTypingUtitlty.BalloonTipTitle = "Contoso Institute: Punjabi Unicode Typing";
+			this.niTypingUtitlty.ContextMenuStrip = this.cmsNotifyIconMenu;
 			this.niTypingUtitlty.Icon = (Icon)resources.GetObject("niTypingUtitlty.Icon");
 			this.niTypingUtitlty.Text = "Contoso Institute: Punjabi Typing Utitlity";
 			this.niTypingUtitlty.Visible = true;
-			this.niTypingUtitlty.Click += new EventHandler(this.niTypingUtitlty_Click);
+			this.niTypingUtitlty.MouseClick += new MouseEventHandler(this.niTypingUtitlty_Click);
 			// 
 			// cmsNotifyIconMenu
 			// 
