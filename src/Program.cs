@@ -143,10 +143,9 @@ namespace UniType
 			string text;
 			for (int i = 0; i < UnshiftedKeys.Length; i++)
 			{
-				if (KeyOf(UnshiftedKeys[i]) == key && Layouts.TryGetValue(layout, out table)
-					&& table.TryGetValue((shift ? ShiftedKeys : UnshiftedKeys)[i], out text))
+				if (KeyOf(UnshiftedKeys[i]) == key)
 				{
-					return text;
+					return Layouts.TryGetValue(layout, out table) && table.TryGetValue((shift ? ShiftedKeys : UnshiftedKeys)[i], out text) ? text : null;
 				}
 			}
 			return null;
@@ -168,7 +167,7 @@ namespace UniType
 				}
 				else
 				{
-					HookLayout(KeyBoardType);
+					HookKeys(Layouts.ContainsKey(KeyBoardType) ? KeyBoardType : null);
 				}
 				e.Handled = true;
 				return;
@@ -196,25 +195,6 @@ namespace UniType
 			SendInput((uint)inputs.Length, inputs, Marshal.SizeOf(typeof(INPUT)));
 		}
 
-		private static void HookLayout(string layout)
-		{
-			switch (layout)
-			{
-				case "PHN":
-					PhoneticAnmol_Keyboard_HookedKeysList();
-					break;
-				case "ASE":
-					Asees_Keyboard_HookedKeysList();
-					break;
-				case "INS":
-					InScript_Keyboard_HookedKeysList();
-					break;
-				default:
-					English_Keyboard_HookedKeys();
-					break;
-			}
-		}
-
 		// The hooked keys follow IsEnglishKeyboard: a Punjabi layout's list sets it false, and the
 		// English list sets it true, so that Ctrl+Alt+F12 always switches to the other one.
 		private static void HookKeys(string layout)
@@ -226,9 +206,10 @@ namespace UniType
 			{
 				foreach (char c in Layouts[layout].Keys)
 				{
-					if (!gkh.HookedKeys.Contains(KeyOf(c)))
+					Keys key = KeyOf(c);
+					if (!gkh.HookedKeys.Contains(key))
 					{
-						gkh.HookedKeys.Add(KeyOf(c));
+						gkh.HookedKeys.Add(key);
 					}
 				}
 			}

@@ -32,14 +32,16 @@ namespace UniType
 				list.View = View.Details;
 				list.Columns.Add("Key", 120);
 				list.Columns.Add("Gurmukhi", 120);
-				for (int i = 0; i < Program.UnshiftedKeys.Length * 2; i++)
+				foreach (bool shift in new bool[] { false, true })
 				{
-					char key = (i < Program.UnshiftedKeys.Length ? Program.UnshiftedKeys : Program.ShiftedKeys)[i % Program.UnshiftedKeys.Length];
-					string text;
-					if (Program.Layouts[LayoutCodes[page]].TryGetValue(key, out text))
+					foreach (char key in Program.UnshiftedKeys)
 					{
-						string name = Program.UnshiftedKeys[i % Program.UnshiftedKeys.Length].ToString().ToUpperInvariant();
-						list.Items.Add(new ListViewItem(new string[] { i < Program.UnshiftedKeys.Length ? name : "Shift + " + name, text }));
+						string text = Program.KeyText(LayoutCodes[page], Program.KeyOf(key), shift);
+						if (text != null)
+						{
+							string name = key.ToString().ToUpperInvariant();
+							list.Items.Add(new ListViewItem(new string[] { shift ? "Shift + " + name : name, text }));
+						}
 					}
 				}
 				this.tcLayouts.TabPages[page].Controls.Add(list);
