@@ -83,7 +83,7 @@ namespace UniType
 			rbAseesKeyboard.Checked = false;
 			rbPhoneticKeyboard.Checked = false;
 			rbEnglishKeyboard.Checked = true;
-			Program.IsEnglishKeyboard = false;
+			Program.IsEnglishKeyboard = true;
 			Program.English_Keyboard_HookedKeys();
 		}
 
