@@ -160,15 +160,7 @@ namespace UniType
 		{
 			if (e.KeyCode == Keys.F12 && IsPressed(Keys.ControlKey) && IsPressed(Keys.Menu))
 			{
-				IsEnglishKeyboard = !IsEnglishKeyboard;
-				if (IsEnglishKeyboard)
-				{
-					English_Keyboard_HookedKeys();
-				}
-				else
-				{
-					HookKeys(Layouts.ContainsKey(KeyBoardType) ? KeyBoardType : null);
-				}
+				HookKeys(IsEnglishKeyboard && Layouts.ContainsKey(KeyBoardType) ? KeyBoardType : null);
 				e.Handled = true;
 				return;
 			}
