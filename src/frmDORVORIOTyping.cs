@@ -110,10 +110,9 @@ namespace UniType
 
 		private void niTypingUtitlty_Click(object sender, MouseEventArgs e)
 		{
-			MouseEventArgs mouseEventArgs = (MouseEventArgs)e;
 			// Only a left click toggles the window between minimized and normal; other buttons do
 			// nothing here.
-			if (mouseEventArgs.Button == MouseButtons.Left)
+			if (e.Button == MouseButtons.Left)
 			{
 				if (base.WindowState == FormWindowState.Normal)
 				{
