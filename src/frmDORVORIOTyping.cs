@@ -89,13 +89,12 @@ namespace UniType
 
 		private void frmDORVORIOTyping_Load(object sender, EventArgs e)
 		{
-			rbEnglishKeyboard.BackColor = System.Drawing.Color.FromArgb(50, 255, 255, 255);
+			rbEnglishKeyboard.BackColor = Color.FromArgb(50, 255, 255, 255);
 			// Puts the window in the bottom-right corner of the primary screen's working area,
-			// above the taskbar; "left" holds the Y coordinate. A 1920×1040 working area and a
-			// 340×190 window give (1580, 850).
-			int left = Screen.PrimaryScreen.WorkingArea.Bottom - Height;
-			int num = Screen.PrimaryScreen.WorkingArea.Right - Width;
-			base.Location = new System.Drawing.Point(num, left);
+			// above the taskbar. A 1920×1040 working area and a 340×190 window give (1580, 850).
+			int top = Screen.PrimaryScreen.WorkingArea.Bottom - Height;
+			int left = Screen.PrimaryScreen.WorkingArea.Right - Width;
+			Location = new Point(left, top);
 			TopMost = true;
 			niTypingUtitlty.ShowBalloonTip(1000);
 		}
