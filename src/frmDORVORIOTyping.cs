@@ -101,7 +101,7 @@ namespace UniType
 
 		private void frmDORVORIOTyping_Resize(object sender, EventArgs e)
 		{
-			if (FormWindowState.Minimized == base.WindowState)
+			if (FormWindowState.Minimized == WindowState)
 			{
 				return;
 			}
@@ -113,13 +113,13 @@ namespace UniType
 			// nothing here.
 			if (e.Button == MouseButtons.Left)
 			{
-				if (base.WindowState == FormWindowState.Normal)
+				if (WindowState == FormWindowState.Normal)
 				{
-					base.WindowState = FormWindowState.Minimized;
+					WindowState = FormWindowState.Minimized;
 				}
 				else
 				{
-					base.WindowState = FormWindowState.Normal;
+					WindowState = FormWindowState.Normal;
 				}
 			}
 		}
