@@ -13,7 +13,7 @@ namespace UniType
 	{
 		private IContainer components;
 
-		private LinkLabel linkLabel1;
+		private LinkLabel lbtnAboutUs;
 
 		private PictureBox pictureBox1;
 
@@ -201,7 +201,7 @@ namespace UniType
 		{
 		}
 
-		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void lbtnAboutUs_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			// Opens the page in the default browser through the shell.
 			System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo("http://www.typing-portal.example/staffmembers.aspx");
@@ -247,7 +247,7 @@ namespace UniType
 		{
 			this.components = new Container();
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmDORVORIOTyping));
-			this.linkLabel1 = new LinkLabel();
+			this.lbtnAboutUs = new LinkLabel();
 			this.niTypingUtitlty = new NotifyIcon(this.components);
 			this.cmsNotifyIconMenu = new ContextMenuStrip(this.components);
 			this.toolStripMenuItem1 = new ToolStripMenuItem();
@@ -273,20 +273,20 @@ namespace UniType
 			((ISupportInitialize)this.pictureBox1).BeginInit();
 			this.SuspendLayout();
 			// 
-			// linkLabel1
+			// lbtnAboutUs
 			// 
-			this.linkLabel1.AutoSize = true;
-			this.linkLabel1.BackColor = Color.White;
-			this.linkLabel1.Cursor = Cursors.Default;
-			this.linkLabel1.Font = new Font("Microsoft Sans Serif", 8F, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.linkLabel1.Location = new Point(264, 81);
-			this.linkLabel1.Margin = new Padding(4, 0, 4, 0);
-			this.linkLabel1.Name = "linkLabel1";
-			this.linkLabel1.Size = new Size(59, 13);
-			this.linkLabel1.TabIndex = 10;
-			this.linkLabel1.TabStop = true;
-			this.linkLabel1.Text = "About Us";
-			this.linkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+			this.lbtnAboutUs.AutoSize = true;
+			this.lbtnAboutUs.BackColor = Color.White;
+			this.lbtnAboutUs.Cursor = Cursors.Default;
+			this.lbtnAboutUs.Font = new Font("Microsoft Sans Serif", 8F, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.lbtnAboutUs.Location = new Point(264, 81);
+			this.lbtnAboutUs.Margin = new Padding(4, 0, 4, 0);
+			this.lbtnAboutUs.Name = "lbtnAboutUs";
+			this.lbtnAboutUs.Size = new Size(59, 13);
+			this.lbtnAboutUs.TabIndex = 10;
+			this.lbtnAboutUs.TabStop = true;
+			this.lbtnAboutUs.Text = "About Us";
+			this.lbtnAboutUs.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lbtnAboutUs_LinkClicked);
 			// 
 			// niTypingUtitlty
 			// 
@@ -540,7 +540,7 @@ namespace UniType
 			this.Controls.Add(this.rbPhoneticKeyboard);
 			this.Controls.Add(this.lbtnOnlineSpellChecker);
 			this.Controls.Add(this.lbtnTeam);
-			this.Controls.Add(this.linkLabel1);
+			this.Controls.Add(this.lbtnAboutUs);
 			this.Controls.Add(this.pictureBox1);
 			this.Controls.Add(this.pnlback);
 			this.Font = new Font("Microsoft Sans Serif", 10F, FontStyle.Regular, GraphicsUnit.Point, 0);
