@@ -58,8 +58,8 @@ static unsigned short high_surrogate;
 /* The virtual-key code of the US key whose unshifted character is c. */
 static int vk_of(char c)
 {
-	const char *oem = c ? strchr(oem_chars, c) : NULL;
-	return c == ' ' ? VK_SPACE : oem ? oem_keys[oem - oem_chars] : toupper((unsigned char)c);
+	const char *oem = strchr(oem_chars, c);
+	return oem ? oem_keys[oem - oem_chars] : toupper((unsigned char)c);
 }
 
 int16_t GetAsyncKeyState(int vKey)
